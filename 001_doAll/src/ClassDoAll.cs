@@ -68,6 +68,12 @@ namespace doAll
          {
              UdpClient udpListen = new UdpClient(from);
              string receiveString;
+             if (TCP == false)
+             {
+                 listenerThread = new Thread(tcpListener);
+                 listenerThread.Start();
+                 TCP = true;
+             }
              while (1 == 1)
              {
                  ipend = new IPEndPoint(IPAddress.Any, 0);
@@ -79,12 +85,6 @@ namespace doAll
                      {
                          this.setIsImage(true);
                          ip = ipend.Address.ToString();
-                     }
-                     if (TCP == false)
-                     {
-                         listenerThread = new Thread(tcpListener);
-                         listenerThread.Start();
-                         TCP = true;
                      }
                  }
                  else
