@@ -1,0 +1,128 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using doAll;
+using TMessager;
+using Xunit;
+
+namespace TMessager.Tests
+{
+    // One class: the receiver saves into Environment.CurrentDirectory, which the whole process shares.
+    public class TMessagerTests
+    {
+        static int nextPort = 47100;
+
+        ClassDoAll a = new ClassDoAll();
+        ClassDoAll b = new ClassDoAll();
+        string sendFolder;
+        string receiveFolder;
+        int portA;
+        int portB;
+
+        public TMessagerTests()
+        {
+            string root = Path.Combine(Path.GetTempPath(), "tmessager-" + Guid.NewGuid());
+            sendFolder = Directory.CreateDirectory(Path.Combine(root, "send")).FullName;
+            receiveFolder = Directory.CreateDirectory(Path.Combine(root, "receive")).FullName;
+            Environment.CurrentDirectory = receiveFolder;
+            portA = Interlocked.Add(ref nextPort, 2);
+            portB = portA + 1;
+            a.init("127.0.0.1", portB, portA, Color.Red);
+            b.init("127.0.0.1", portA, portB, Color.Red);
+            Thread.Sleep(300);
+        }
+
+        static T Field<T>(Form1 form, string name)
+        {
+            return (T)typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        static string WaitForMessage(ClassDoAll peer)
+        {
+            for (int i = 0; i < 100 && peer.getMessage() == ""; i++)
+                Thread.Sleep(50);
+            return peer.getMessage();
+        }
+
+        string WriteFile(string name, string text)
+        {
+            string path = Path.Combine(sendFolder, name);
+            File.WriteAllText(path, text);
+            return path;
+        }
+
+        [Fact]
+        public void WindowStartsWithEveryResource()
+        {
+            using (Form1 form = new Form1())
+            {
+                Assert.NotNull(form.Icon);
+                Assert.Equal(16, Field<ImageList>(form, "listSmily").Images.Count);
+                Assert.Equal(16, Field<ImageList>(form, "listSmilyWhite").Images.Count);
+                foreach (string button in new[] { "btnFont", "btnColor", "btnSmily", "btnImage", "btnFile", "btnSave" })
+                    Assert.NotNull(Field<Button>(form, button).BackgroundImage);
+            }
+        }
+
+        [Fact]
+        public void TextReachesThePeerWithTheSendersAddress()
+        {
+            a.sendMessage("hello");
+
+            Assert.Equal("127.0.0.1:hello", WaitForMessage(b));
+        }
+
+        [Fact]
+        public void EverySmileySentFindsItsImage()
+        {
+            using (Form1 form = new Form1())
+            {
+                ImageList white = Field<ImageList>(form, "listSmilyWhite");
+                foreach (ListViewItem item in Field<ListView>(form, "listViewSmily").Items)
+                {
+                    string mess = "127.0.0.1:" + ")" + item.Text;
+                    Assert.NotNull(white.Images[mess.Substring(mess.IndexOf(':') + 2)]);
+                }
+            }
+        }
+
+        [Fact]
+        public void FirstFileSentIsSavedByThePeer()
+        {
+            string path = WriteFile("notes.txt", "some notes");
+
+            a.sendFile(path);
+
+            Assert.StartsWith("File has been saved in:", WaitForMessage(b));
+            Assert.Equal("some notes", File.ReadAllText(Path.Combine(receiveFolder, "notes.txt")));
+        }
+
+        [Fact]
+        public void FirstImageSentIsSavedAndAnnounced()
+        {
+            string path = WriteFile("picture.png", "image bytes");
+
+            a.sendMessage(";I");
+            a.sendFile(path);
+
+            Assert.Equal("127.0.0.1:(picture.png", WaitForMessage(b));
+            Assert.Equal("image bytes", File.ReadAllText(Path.Combine(receiveFolder, "picture.png")));
+        }
+
+        [Fact]
+        public void NameLeavingTheReceiversFolderIsRefused()
+        {
+            a.sendMessage(";F../escaped.txt");
+            Thread.Sleep(300);
+            using (TcpClient client = new TcpClient("127.0.0.1", portB))
+                client.GetStream().Write(new byte[] { 1, 2, 3 }, 0, 3);
+            Thread.Sleep(1000);
+
+            Assert.False(File.Exists(Path.Combine(receiveFolder, "..", "escaped.txt")));
+        }
+    }
+}
