@@ -68,12 +68,9 @@ namespace doAll
          {
              UdpClient udpListen = new UdpClient(from);
              string receiveString;
-             if (TCP == false)
-             {
-                 listenerThread = new Thread(tcpListener);
-                 listenerThread.Start();
-                 TCP = true;
-             }
+             listenerThread = new Thread(tcpListener);
+             listenerThread.Start();
+             TCP = true;
              while (1 == 1)
              {
                  ipend = new IPEndPoint(IPAddress.Any, 0);
