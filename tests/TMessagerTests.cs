@@ -29,6 +29,10 @@ namespace TMessager.Tests
             sendFolder = Directory.CreateDirectory(Path.Combine(root, "send")).FullName;
             receiveFolder = Directory.CreateDirectory(Path.Combine(root, "receive")).FullName;
             Environment.CurrentDirectory = receiveFolder;
+        }
+
+        void Connect()
+        {
             portA = Interlocked.Add(ref nextPort, 2);
             portB = portA + 1;
             a.init("127.0.0.1", portB, portA, Color.Red);
@@ -71,6 +75,7 @@ namespace TMessager.Tests
         [Fact]
         public void TextReachesThePeerWithTheSendersAddress()
         {
+            Connect();
             a.sendMessage("hello");
 
             Assert.Equal("127.0.0.1:hello", WaitForMessage(b));
@@ -93,6 +98,7 @@ namespace TMessager.Tests
         [Fact]
         public void FirstFileSentIsSavedByThePeer()
         {
+            Connect();
             string path = WriteFile("notes.txt", "some notes");
 
             a.sendFile(path);
@@ -104,6 +110,7 @@ namespace TMessager.Tests
         [Fact]
         public void FirstImageSentIsSavedAndAnnounced()
         {
+            Connect();
             string path = WriteFile("picture.png", "image bytes");
 
             a.sendMessage(";I");
@@ -116,6 +123,7 @@ namespace TMessager.Tests
         [Fact]
         public void NameLeavingTheReceiversFolderIsRefused()
         {
+            Connect();
             a.sendMessage(";F../escaped.txt");
             Thread.Sleep(300);
             using (TcpClient client = new TcpClient("127.0.0.1", portB))
