@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
@@ -76,9 +77,31 @@ namespace TMessager.Tests
         public void TextReachesThePeerWithTheSendersAddress()
         {
             Connect();
-            a.sendMessage("hello");
+            foreach (string text in new[] { "hello", "grüße", ";" })
+            {
+                b.setMessage("");
+                a.sendMessage(text);
+                Assert.Equal("127.0.0.1:" + text, WaitForMessage(b));
+            }
+        }
 
-            Assert.Equal("127.0.0.1:hello", WaitForMessage(b));
+        [Fact]
+        public void PortAlreadyInUseIsReported()
+        {
+            portA = Interlocked.Add(ref nextPort, 2);
+            portB = portA + 1;
+            using (Socket udpBusy = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp))
+            {
+                udpBusy.ExclusiveAddressUse = true;
+                udpBusy.Bind(new IPEndPoint(IPAddress.Any, portA));
+                a.init("127.0.0.1", portB, portA, Color.Red);
+                Assert.StartsWith("Could not listen to port " + portA + ":", WaitForMessage(a));
+            }
+            TcpListener tcpBusy = new TcpListener(IPAddress.Any, portB);
+            tcpBusy.Start();
+            b.init("127.0.0.1", portA, portB, Color.Red);
+            Assert.StartsWith("Could not listen to port " + portB + ":", WaitForMessage(b));
+            tcpBusy.Stop();
         }
 
         [Fact]
@@ -105,6 +128,29 @@ namespace TMessager.Tests
 
             Assert.StartsWith("File has been saved in:", WaitForMessage(b));
             Assert.Equal("some notes", File.ReadAllText(Path.Combine(receiveFolder, "notes.txt")));
+            Assert.Empty(b.lSocket);
+        }
+
+        [Fact]
+        public void ConnectionsAcceptedTogetherAreEachReadAndClosed()
+        {
+            Connect();
+            a.sendMessage(";Fnotes.txt");
+            Thread.Sleep(300);
+            TcpClient[] clients = new TcpClient[8];
+            for (int i = 0; i < clients.Length; i++)
+                clients[i] = new TcpClient("127.0.0.1", portB);
+            foreach (TcpClient client in clients)
+            {
+                client.GetStream().Write(new byte[] { 1 }, 0, 1);
+                client.Client.Shutdown(SocketShutdown.Send);
+            }
+
+            foreach (TcpClient client in clients)
+            {
+                client.ReceiveTimeout = 3000;
+                Assert.Equal(0, client.GetStream().Read(new byte[1], 0, 1));
+            }
         }
 
         [Fact]

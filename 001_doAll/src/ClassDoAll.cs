@@ -47,7 +47,7 @@ namespace doAll
          }
          public void sendMessage(string msg)
          {
-             Byte[] sendMsg = Encoding.ASCII.GetBytes(msg);
+             Byte[] sendMsg = Encoding.UTF8.GetBytes(msg);
              udpClientConnection.Send(sendMsg, sendMsg.Length);
          }
          public void sendFile(string path)
@@ -66,7 +66,16 @@ namespace doAll
          }
          public void udpServerThread()
          {
-             UdpClient udpListen = new UdpClient(from);
+             UdpClient udpListen;
+             try
+             {
+                 udpListen = new UdpClient(from);
+             }
+             catch (Exception ex)
+             {
+                 this.setMessage("Could not listen to port " + from + ":" + ex.Message);
+                 return;
+             }
              string receiveString;
              listenerThread = new Thread(tcpListener);
              listenerThread.Start();
@@ -74,8 +83,8 @@ namespace doAll
              while (1 == 1)
              {
                  ipend = new IPEndPoint(IPAddress.Any, 0);
-                 receiveString = Encoding.ASCII.GetString(udpListen.Receive(ref ipend));
-                 if (receiveString[0] == ';')
+                 receiveString = Encoding.UTF8.GetString(udpListen.Receive(ref ipend));
+                 if (receiveString.Length > 1 && receiveString[0] == ';')
                  {
                      saveName = receiveString.Substring(2);
                      if (receiveString[1] == 'I')
@@ -97,7 +106,11 @@ namespace doAll
              {
                  tcpListen.Start();
              }
-             catch { }
+             catch (Exception ex)
+             {
+                 this.setMessage("Could not listen to port " + from + ":" + ex.Message);
+                 return;
+             }
              while (1 == 1)
              {
                  System.Net.Sockets.Socket socketForClient = tcpListen.AcceptSocket();
@@ -108,24 +121,29 @@ namespace doAll
                          lSocket.Add(socketForClient);
                      }
                      threadHndlr = new Thread(tcpHandler);
-                     threadHndlr.Start();
+                     threadHndlr.Start(socketForClient);
                  }
              }
          }
-         private void tcpHandler()
+         private void tcpHandler(object socket)
          {
-             System.Net.Sockets.Socket tcpHndlr = lSocket[lSocket.Count - 1];
+             System.Net.Sockets.Socket tcpHndlr = (System.Net.Sockets.Socket)socket;
              NetworkStream Ns = new NetworkStream(tcpHndlr);
              byte[] b = new byte[1024];
              int k;
              System.IO.Stream theFile;
+             string fileName;
+             bool image;
              lock (this)
              {
-                 string targetPath = Path.GetFullPath(Path.Combine(System.Environment.CurrentDirectory, saveName));
+                 fileName = saveName;
+                 image = isImage;
+                 string targetPath = Path.GetFullPath(Path.Combine(System.Environment.CurrentDirectory, fileName));
                  if (!isInsideFolder(System.Environment.CurrentDirectory, targetPath))
                  {
                      Ns.Close();
                      tcpHndlr.Close();
+                     lSocket.Remove(tcpHndlr);
                      return;
                  }
                  theFile = System.IO.File.Create(targetPath);            
@@ -135,15 +153,18 @@ namespace doAll
                      theFile.Write(b, 0, k);
                  } while (k != 0);
                  theFile.Close();
+                 Ns.Close();
+                 tcpHndlr.Close();
+                 lSocket.Remove(tcpHndlr);
              }
              
-             if (!(isImage))
+             if (!(image))
              {
-                 this.setMessage("File has been saved in:" + System.Environment.CurrentDirectory + "\\" + saveName);
+                 this.setMessage("File has been saved in:" + System.Environment.CurrentDirectory + "\\" + fileName);
              }
              else
              {
-                 this.setMessage(ip + ":(" + saveName);      
+                 this.setMessage(ip + ":(" + fileName);      
              }
              tcpHndlr = null;
          }
