@@ -41,6 +41,16 @@ namespace TMessager.Tests
             Thread.Sleep(300);
         }
 
+        static void WaitForText(RichTextBox rtb, string text)
+        {
+            for (int i = 0; i < 100 && !rtb.Text.Contains(text); i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+            Assert.Contains(text, rtb.Text);
+        }
+
         static T Field<T>(Form1 form, string name)
         {
             return (T)typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
@@ -83,6 +93,27 @@ namespace TMessager.Tests
                 a.sendMessage(text);
                 Assert.Equal("127.0.0.1:" + text, WaitForMessage(b));
             }
+        }
+
+        [Fact]
+        public void WindowShowsEmptyTextAndTextStartingWithABracket()
+        {
+            Form1 form = new Form1();
+            form.Show();
+            portA = Interlocked.Add(ref nextPort, 2);
+            portB = portA + 1;
+            Field<TextBox>(form, "txtSrvrName").Text = "127.0.0.1";
+            Field<TextBox>(form, "txtPortTo").Text = portA.ToString();
+            Field<TextBox>(form, "txtPortFrom").Text = portB.ToString();
+            typeof(Form1).GetMethod("btnConnect_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+            a.init("127.0.0.1", portB, portA, Color.Red);
+            RichTextBox rtb = Field<RichTextBox>(form, "rtbMain");
+
+            using (UdpClient peer = new UdpClient())
+                peer.Send(new byte[0], 0, "127.0.0.1", portB);
+            WaitForText(rtb, "127.0.0.1:");
+            a.sendMessage("(back soon)");
+            WaitForText(rtb, "127.0.0.1:(back soon)");
         }
 
         [Fact]

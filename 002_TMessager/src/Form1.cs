@@ -141,7 +141,8 @@ namespace TMessager
 
         private void lblClientColor_Click_1(object sender, EventArgs e)
         {
-            cDialog.ShowDialog();
+            if (cDialog.ShowDialog() != DialogResult.OK)
+                return;
 
             Color c = cDialog.Color;
             lblClientColor.BackColor = c;
@@ -149,7 +150,8 @@ namespace TMessager
 
         private void lblServerColor_Click_1(object sender, EventArgs e)
         {
-            cDialog.ShowDialog();
+            if (cDialog.ShowDialog() != DialogResult.OK)
+                return;
 
             Color c = cDialog.Color;
             lblServerColor.BackColor = c;
@@ -163,7 +165,8 @@ namespace TMessager
 
         private void btnImageBrowse_Click(object sender, EventArgs e)
         {
-            oDialog.ShowDialog();
+            if (oDialog.ShowDialog() != DialogResult.OK)
+                return;
 
             string s = oDialog.FileName;
 
@@ -193,7 +196,8 @@ namespace TMessager
 
         private void btnFileBrowse_Click(object sender, EventArgs e)
         {
-            oDialog.ShowDialog();
+            if (oDialog.ShowDialog() != DialogResult.OK)
+                return;
 
             string s = oDialog.FileName;
 
@@ -224,8 +228,13 @@ namespace TMessager
         {
             string serverName = txtSrvrName.Text;
             
-            int sendPort = int.Parse(txtPortTo.Text);
-            int listenPort = int.Parse(txtPortFrom.Text);
+            int sendPort;
+            int listenPort;
+            if (!int.TryParse(txtPortTo.Text, out sendPort) || !int.TryParse(txtPortFrom.Text, out listenPort))
+            {
+                MessageBox.Show("The ports must be numbers.");
+                return;
+            }
             
             Color clnColor = clientColor;
 
@@ -251,11 +260,11 @@ namespace TMessager
                 string messa = dl.getMessage();
                 if (messa != "")
                 {
-                    if (messa[messa.IndexOf(':') + 1] == ')')
+                    if (messa.Substring(messa.IndexOf(':') + 1).StartsWith(")"))
                     {
                         Invoke(new rtbDelegat(rtbSmilyHandle));
                     }
-                    else if (messa[messa.IndexOf(':') + 1] == '(')
+                    else if (messa.Substring(messa.IndexOf(':') + 1).StartsWith("(") && dl.isImage)
                     {
                         Invoke(new rtbDelegat(rtbImageHandle));
                         dl.setIsImage(false);
@@ -330,7 +339,7 @@ namespace TMessager
             string image = mess.Substring(mess.IndexOf(':') + 2);
             string startMess = mess.Remove(mess.IndexOf(':'));
             
-            Image theImage = Image.FromFile(image);
+            Image theImage = Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(image)));
             Clipboard.SetDataObject(theImage);
             
             rtbMain.AppendText(startMess + ":");
