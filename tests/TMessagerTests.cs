@@ -114,6 +114,8 @@ namespace TMessager.Tests
             WaitForText(rtb, "127.0.0.1:");
             a.sendMessage("(back soon)");
             WaitForText(rtb, "127.0.0.1:(back soon)");
+            a.sendMessage("))");
+            WaitForText(rtb, "127.0.0.1:))");
         }
 
         [Fact]

@@ -260,7 +260,7 @@ namespace TMessager
                 string messa = dl.getMessage();
                 if (messa != "")
                 {
-                    if (messa.Substring(messa.IndexOf(':') + 1).StartsWith(")"))
+                    if (messa.Substring(messa.IndexOf(':') + 1).StartsWith(")") && listSmilyWhite.Images.ContainsKey(messa.Substring(messa.IndexOf(':') + 2)))
                     {
                         Invoke(new rtbDelegat(rtbSmilyHandle));
                     }
