@@ -32,10 +32,15 @@ namespace TMessager.Tests
             Environment.CurrentDirectory = receiveFolder;
         }
 
-        void Connect()
+        void TakePorts()
         {
             portA = Interlocked.Add(ref nextPort, 2);
             portB = portA + 1;
+        }
+
+        void Connect()
+        {
+            TakePorts();
             a.init("127.0.0.1", portB, portA, Color.Red);
             b.init("127.0.0.1", portA, portB, Color.Red);
             Thread.Sleep(300);
@@ -100,8 +105,7 @@ namespace TMessager.Tests
         {
             Form1 form = new Form1();
             form.Show();
-            portA = Interlocked.Add(ref nextPort, 2);
-            portB = portA + 1;
+            TakePorts();
             Field<TextBox>(form, "txtSrvrName").Text = "127.0.0.1";
             Field<TextBox>(form, "txtPortTo").Text = portA.ToString();
             Field<TextBox>(form, "txtPortFrom").Text = portB.ToString();
@@ -121,8 +125,7 @@ namespace TMessager.Tests
         [Fact]
         public void PortAlreadyInUseIsReported()
         {
-            portA = Interlocked.Add(ref nextPort, 2);
-            portB = portA + 1;
+            TakePorts();
             using (Socket udpBusy = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp))
             {
                 udpBusy.ExclusiveAddressUse = true;

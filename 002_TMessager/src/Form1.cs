@@ -260,11 +260,12 @@ namespace TMessager
                 string messa = dl.getMessage();
                 if (messa != "")
                 {
-                    if (messa.Substring(messa.IndexOf(':') + 1).StartsWith(")") && listSmilyWhite.Images.ContainsKey(messa.Substring(messa.IndexOf(':') + 2)))
+                    string text = messa.Substring(messa.IndexOf(':') + 1);
+                    if (text.StartsWith(")") && listSmilyWhite.Images.ContainsKey(text.Substring(1)))
                     {
                         Invoke(new rtbDelegat(rtbSmilyHandle));
                     }
-                    else if (messa.Substring(messa.IndexOf(':') + 1).StartsWith("(") && dl.isImage)
+                    else if (text.StartsWith("(") && dl.isImage)
                     {
                         Invoke(new rtbDelegat(rtbImageHandle));
                         dl.setIsImage(false);
