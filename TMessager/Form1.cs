@@ -47,9 +47,7 @@ namespace TMessager
         {
             fDialog.ShowDialog();
             
-            Font f = fDialog.Font;
-
-            rtbMain.Font = f;
+            rtbMain.Font = fDialog.Font;
         }
 
         private void btnSend_Click(object sender, EventArgs e)
@@ -144,8 +142,7 @@ namespace TMessager
             if (cDialog.ShowDialog() != DialogResult.OK)
                 return;
 
-            Color c = cDialog.Color;
-            lblClientColor.BackColor = c;
+            lblClientColor.BackColor = cDialog.Color;
         }
 
         private void lblServerColor_Click_1(object sender, EventArgs e)
@@ -153,8 +150,7 @@ namespace TMessager
             if (cDialog.ShowDialog() != DialogResult.OK)
                 return;
 
-            Color c = cDialog.Color;
-            lblServerColor.BackColor = c;
+            lblServerColor.BackColor = cDialog.Color;
         }
 
         private void groupColor_VisibleChanged(object sender, EventArgs e)
@@ -199,9 +195,7 @@ namespace TMessager
             if (oDialog.ShowDialog() != DialogResult.OK)
                 return;
 
-            string s = oDialog.FileName;
-
-            lblFilePath.Text = s;
+            lblFilePath.Text = oDialog.FileName;
         }
 
         private void btnFileCancel_Click(object sender, EventArgs e)
@@ -219,15 +213,11 @@ namespace TMessager
             if (sDialog.ShowDialog() != DialogResult.OK)
                 return;
 
-            string fileName = sDialog.FileName;
-
-            rtbMain.SaveFile(fileName);
+            rtbMain.SaveFile(sDialog.FileName);
         }
 
         private void btnConnect_Click(object sender, EventArgs e)
         {
-            string serverName = txtSrvrName.Text;
-            
             int sendPort;
             int listenPort;
             if (!int.TryParse(txtPortTo.Text, out sendPort) || !int.TryParse(txtPortFrom.Text, out listenPort))
@@ -236,11 +226,9 @@ namespace TMessager
                 return;
             }
             
-            Color clnColor = clientColor;
-
-            dl.init(serverName, sendPort, listenPort, clnColor);
+            dl.init(txtSrvrName.Text, sendPort, listenPort, clientColor);
             
-            lstnThrd = new Thread(new ThreadStart(threadListen));
+            lstnThrd = new Thread(threadListen);
             lstnThrd.Start();
 
             btnColor.Enabled = true;
