@@ -298,7 +298,7 @@ namespace TMessager
             this.listViewSmily.SmallImageList = this.listSmily;
             this.listViewSmily.TabIndex = 0;
             this.listViewSmily.UseCompatibleStateImageBehavior = false;
-            this.listViewSmily.SelectedIndexChanged += new System.EventHandler(this.listView1_SelectedIndexChanged);
+            this.listViewSmily.SelectedIndexChanged += new System.EventHandler(this.listViewSmily_SelectedIndexChanged);
             // 
             // listSmily
             // 
@@ -400,7 +400,7 @@ namespace TMessager
             this.lblClientColor.Name = "lblClientColor";
             this.lblClientColor.Size = new System.Drawing.Size(100, 13);
             this.lblClientColor.TabIndex = 9;
-            this.lblClientColor.Click += new System.EventHandler(this.lblClientColor_Click_1);
+            this.lblClientColor.Click += new System.EventHandler(this.lblClientColor_Click);
             // 
             // lblServerColor
             // 
@@ -411,7 +411,7 @@ namespace TMessager
             this.lblServerColor.Name = "lblServerColor";
             this.lblServerColor.Size = new System.Drawing.Size(100, 13);
             this.lblServerColor.TabIndex = 8;
-            this.lblServerColor.Click += new System.EventHandler(this.lblServerColor_Click_1);
+            this.lblServerColor.Click += new System.EventHandler(this.lblServerColor_Click);
             // 
             // label6
             // 
@@ -529,7 +529,7 @@ namespace TMessager
             this.btnImageCancel.TabIndex = 11;
             this.btnImageCancel.Text = "Cancel";
             this.btnImageCancel.UseVisualStyleBackColor = true;
-            this.btnImageCancel.Click += new System.EventHandler(this.button1_Click);
+            this.btnImageCancel.Click += new System.EventHandler(this.btnImageCancel_Click);
             // 
             // btnImageAdd
             // 

@@ -65,7 +65,7 @@ namespace TMessager
             rtbMain.AppendText(Environment.NewLine);
         }
 
-        private void listView1_SelectedIndexChanged(object sender, EventArgs e)
+        private void listViewSmily_SelectedIndexChanged(object sender, EventArgs e)
         {
                    
         }
@@ -137,7 +137,7 @@ namespace TMessager
             groupColor.Visible = false;  
         }
 
-        private void lblClientColor_Click_1(object sender, EventArgs e)
+        private void lblClientColor_Click(object sender, EventArgs e)
         {
             if (cDialog.ShowDialog() != DialogResult.OK)
                 return;
@@ -145,7 +145,7 @@ namespace TMessager
             lblClientColor.BackColor = cDialog.Color;
         }
 
-        private void lblServerColor_Click_1(object sender, EventArgs e)
+        private void lblServerColor_Click(object sender, EventArgs e)
         {
             if (cDialog.ShowDialog() != DialogResult.OK)
                 return;
@@ -180,7 +180,7 @@ namespace TMessager
             groupImage.Visible = true;
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnImageCancel_Click(object sender, EventArgs e)
         {
             groupImage.Visible = false;
         }
