@@ -61,7 +61,7 @@ namespace doAll
              fileStream.Close();
              sendClient = new TcpClient(this.server, this.to);
              NetworkStream ns = sendClient.GetStream();
-             ns.Write(inputBuffer, 0, inputBuffer.GetLength(0));
+             ns.Write(inputBuffer, 0, inputBuffer.Length);
              ns.Close(); 
          }
          public void udpServerThread()
@@ -149,7 +149,7 @@ namespace doAll
                  theFile = System.IO.File.Create(targetPath);            
                  do
                  {
-                     k = Ns.Read(b, 0, 1024);
+                     k = Ns.Read(b, 0, b.Length);
                      theFile.Write(b, 0, k);
                  } while (k != 0);
                  theFile.Close();
@@ -158,7 +158,7 @@ namespace doAll
                  lSocket.Remove(tcpHndlr);
              }
              
-             if (!(image))
+             if (!image)
              {
                  this.setMessage("File has been saved in:" + System.Environment.CurrentDirectory + "\\" + fileName);
              }
